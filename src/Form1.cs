@@ -125,6 +125,8 @@ namespace AgricolaScore
         /// </summary>
         private void UpdateTabsForPlayers()
         {
+            // Focus leaves the pages first, so clearing them does not remove the focused count.
+            this.m_tabControl.Focus();
             this.m_tabControl.TabPages.Clear();
             int i = 0;
             foreach(var page in TabPages)
