@@ -17,6 +17,8 @@ namespace AgricolaScore.Tests
     /// </summary>
     public class Form1Tests : IDisposable
     {
+        private static readonly string[] StartCaptions = { "R:-14", "G:-14", "B:-14", "P:-14", "W:-14" };
+
         private readonly Form1 m_form = new Form1();
         private readonly string m_file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".agr");
 
@@ -79,7 +81,7 @@ namespace AgricolaScore.Tests
         [Fact]
         public void Start_ShowsFiveColouredTabsCaptionedNameAndTotal()
         {
-            Assert.Equal(new[] { "R:-14", "G:-14", "B:-14", "P:-14", "W:-14" }, Captions);
+            Assert.Equal(StartCaptions, Captions);
             Assert.Equal(5, Tabs.TabPages.Cast<TabPage>().Select(page => page.BackColor).Distinct().Count());
         }
 
@@ -135,7 +137,7 @@ namespace AgricolaScore.Tests
                 User.Click(dialog, "Cancel");
             });
 
-            Assert.Equal(new[] { "R:-14", "G:-14", "B:-14", "P:-14", "W:-14" }, Captions);
+            Assert.Equal(StartCaptions, Captions);
         }
 
         [Fact]
@@ -196,7 +198,7 @@ namespace AgricolaScore.Tests
                 box => { message = User.MessageText(box); User.Click(box, "OK"); });
 
             Assert.Equal("Error occurred loading file", message);
-            Assert.Equal(new[] { "R:-14", "G:-14", "B:-14", "P:-14", "W:-14" }, Captions);
+            Assert.Equal(StartCaptions, Captions);
         }
 
         [Fact]
@@ -212,7 +214,7 @@ namespace AgricolaScore.Tests
             Assert.Equal("R:17", Captions[0]);
 
             ChooseAnswering("Reset Scores", box => User.Click(box, "Yes"));
-            Assert.Equal(new[] { "R:-14", "G:-14", "B:-14", "P:-14", "W:-14" }, Captions);
+            Assert.Equal(StartCaptions, Captions);
             Assert.Equal(new decimal[] { 0, 13, 2, 2 },
                 new[] { "m_numFields", "m_numUnused", "m_numRooms", "m_numFamily" }.Select(name => Count(name).Value));
             Assert.Equal("Wood", Input<ComboBox>("m_houseCombo").Text);
