@@ -267,7 +267,7 @@ namespace AgricolaScore
             {
                 // Marking the key handled stops the arrow from also stepping the NumericUpDown or
                 // combo.
-                case System.Windows.Forms.Keys.Right:   // 0x27 
+                case System.Windows.Forms.Keys.Right:
                     {
                         int nextIndex = index + 1;
                         // Past either end, focus leaves this panel for the grandparent container,
@@ -280,7 +280,7 @@ namespace AgricolaScore
                         e.Handled = true;
                         break;
                     }
-                case System.Windows.Forms.Keys.Left:   // 0x25 
+                case System.Windows.Forms.Keys.Left:
                     {
                         int nextIndex = index - 1;
                         if (nextIndex < 0)
