@@ -15,8 +15,7 @@ namespace AgricolaScore.Properties
             {
                 if ((_resMgr == null))
                 {
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("AgricolaScore.Properties.Resources", typeof(Resources).Assembly);
-                    _resMgr = temp;
+                    _resMgr = new System.Resources.ResourceManager("AgricolaScore.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return _resMgr;
             }
