@@ -8,7 +8,7 @@ namespace AgricolaScore
         /// <summary>
         /// Entry point; starts the message loop on the main scoring form.
         /// </summary>
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             Application.Run(new Form1());
