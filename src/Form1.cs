@@ -150,10 +150,12 @@ namespace AgricolaScore
                     // Set before the file is opened, so a failed load still becomes the default
                     // name for the next save.
                     this.LoadedFileName = dialog.FileName;
-                    Stream s = new FileStream(dialog.FileName, FileMode.Open);
-                    XmlSerializer serializer = new XmlSerializer(typeof(List<PlayerScore>));
-                    List<PlayerScore> scores = (List<PlayerScore>)serializer.Deserialize(s);
-                    s.Close();
+                    List<PlayerScore> scores;
+                    using (Stream s = new FileStream(dialog.FileName, FileMode.Open))
+                    {
+                        XmlSerializer serializer = new XmlSerializer(typeof(List<PlayerScore>));
+                        scores = (List<PlayerScore>)serializer.Deserialize(s);
+                    }
                     int i = 0;
                     // Entries are assigned by position; a file holding more than five entries
                     // throws, and the message box below reports it.
@@ -190,7 +192,6 @@ namespace AgricolaScore
                 try
                 {
                     this.LoadedFileName = dialog.FileName;
-                    Stream s = new FileStream(dialog.FileName, FileMode.Create);
                     XmlSerializer serializer = new XmlSerializer(typeof(List<PlayerScore>));
                     List<PlayerScore> scores = new List<PlayerScore>();
                     // All five slots are written, hidden players included, so a later load fills
@@ -199,8 +200,10 @@ namespace AgricolaScore
                     {
                         scores.Add(score.PlayerScore);
                     }
-                    serializer.Serialize(s, scores);
-                    s.Close();
+                    using (Stream s = new FileStream(dialog.FileName, FileMode.Create))
+                    {
+                        serializer.Serialize(s, scores);
+                    }
                 }
                 catch (Exception)
                 {
