@@ -95,7 +95,8 @@ namespace AgricolaScore
             // switch players.
             if (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down)
             {
-                this.m_tabControl.TabPages[this.m_tabControl.SelectedIndex].Focus();
+                // With every name cleared there is no page, and so no page to focus.
+                this.m_tabControl.SelectedTab?.Focus();
                 e.Handled = true;
             }
         }
