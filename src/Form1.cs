@@ -118,6 +118,7 @@ namespace AgricolaScore
                 m_scores[4].PlayerName = namesDisplay.WhiteName;
                 UpdateTabsForPlayers();
             }
+            namesDisplay.Dispose();
         }
 
         /// <summary>
